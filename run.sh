@@ -73,10 +73,11 @@ pids+=($!)
 
 url=http://127.0.0.1:$port/reportschmbenefited.aspx
 for _ in $(seq 120); do
-    [ "$(curl -s -o /dev/null -w '%{http_code}' "$url")" = 200 ] && break
+    code=$(curl -s -o /dev/null -w '%{http_code}' "$url" || true)
+    [ "$code" = 200 ] && break
     sleep 1
 done
-if [ "$(curl -s -o /dev/null -w '%{http_code}' "$url")" != 200 ]; then
+if [ "$code" != 200 ]; then
     echo "the page did not answer at $url" >&2
     cat "$state/mono.log" "$state/error.log" >&2 2>/dev/null || true
     exit 1
